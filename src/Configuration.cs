@@ -1,0 +1,65 @@
+using System;
+using Microsoft.Win32;
+
+namespace CalmeVia
+{
+    public class Configuration
+    {
+        public string login;
+        public string password;
+        public string server;
+        public string behavior;
+
+        public bool ImportConfig()
+        {
+            try
+            {
+                RegistryKey key = Registry.CurrentUser;
+                // OpenSubKey returns null when the key is absent, so a missing key surfaces as an
+                // exception caught below.
+                key = key.OpenSubKey(@"Software\Prinolio\CalmeVia", false);
+                // Each value must exist: GetValue returns null for a missing name and ToString
+                // then throws, so one missing value fails the whole import.
+                login = key.GetValue("Login").ToString();
+                password = key.GetValue("Key").ToString();
+                server = key.GetValue("Server").ToString();
+                behavior = key.GetValue("Behavior").ToString();
+                key.Close();
+                return true;
+            }
+            catch (Exception)
+            {
+                // A false return leaves any fields already read from this attempt set.
+                return false;
+            }
+        }
+        public void SetBehavior(int Behavior)
+        {
+            behavior = Behavior.ToString();
+            RegistryKey key = Registry.CurrentUser;
+            // OpenSubKey does not create the key, so this throws unless the key already exists; no
+            // exception is caught here.
+            key = key.OpenSubKey(@"Software\Prinolio\CalmeVia", true);
+            // The int is stored as a DWORD; ImportConfig reads it back through ToString, so 2
+            // returns as "2".
+            key.SetValue("Behavior", Behavior);
+            key.Close();
+         }
+        public void SaveConfig()
+        {
+            RegistryKey key = Registry.CurrentUser;
+            // The key must already exist, as in SetBehavior; errors reach the caller.
+            key = key.OpenSubKey(@"Software\Prinolio\CalmeVia", true);
+            key.SetValue("Login", login);
+            key.SetValue("Key", password);
+            key.Close();
+        }
+        public void SaveServer()
+        {
+            RegistryKey key = Registry.CurrentUser;
+            key = key.OpenSubKey(@"Software\Prinolio\CalmeVia", true);
+            key.SetValue("Server", server);
+            key.Close();
+        }
+    }
+}
