@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using CalmeVia.Properties;
-using Microsoft.Office.Tools.Word;
 using mshtml;
 
 namespace CalmeVia
