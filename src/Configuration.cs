@@ -37,9 +37,9 @@ namespace CalmeVia
         {
             behavior = Behavior.ToString();
             RegistryKey key = Registry.CurrentUser;
-            // OpenSubKey does not create the key, so this throws unless the key already exists; no
-            // exception is caught here.
-            key = key.OpenSubKey(@"Software\Prinolio\CalmeVia", true);
+            // CreateSubKey opens the key for writing and creates it when missing; no exception is
+            // caught here.
+            key = key.CreateSubKey(@"Software\Prinolio\CalmeVia");
             // The int is stored as a DWORD; ImportConfig reads it back through ToString, so 2
             // returns as "2".
             key.SetValue("Behavior", Behavior);
@@ -48,8 +48,8 @@ namespace CalmeVia
         public void SaveConfig()
         {
             RegistryKey key = Registry.CurrentUser;
-            // The key must already exist, as in SetBehavior; errors reach the caller.
-            key = key.OpenSubKey(@"Software\Prinolio\CalmeVia", true);
+            // The key is created when missing, as in SetBehavior; errors reach the caller.
+            key = key.CreateSubKey(@"Software\Prinolio\CalmeVia");
             key.SetValue("Login", login);
             key.SetValue("Key", password);
             key.Close();
@@ -57,7 +57,7 @@ namespace CalmeVia
         public void SaveServer()
         {
             RegistryKey key = Registry.CurrentUser;
-            key = key.OpenSubKey(@"Software\Prinolio\CalmeVia", true);
+            key = key.CreateSubKey(@"Software\Prinolio\CalmeVia");
             key.SetValue("Server", server);
             key.Close();
         }

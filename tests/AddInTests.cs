@@ -174,8 +174,9 @@ namespace CalmeVia.Tests
         }
     
         [Fact]
-        public void Settings_SaveWithRemember_IsReadBackByImportConfig()
+        public void Settings_SaveWithRemember_WhereTheKeyIsAbsent_IsReadBackByImportConfig()
         {
+            Registry.CurrentUser.DeleteSubKeyTree(KeyPath);
             OpenSettings(form =>
             {
                 Find<TextBox>(form, "txtLogin").Text = "ewa";
