@@ -3,7 +3,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using CalmeVia;
 using Microsoft.Win32;
 using Xunit;
 
@@ -21,7 +20,13 @@ namespace CalmeVia.Tests
 
         public AddInTests()
         {
-            StoreSettings("jan", "tajne", "http://server.example/", 1);
+            using (RegistryKey key = Registry.CurrentUser.CreateSubKey(KeyPath))
+            {
+                key.SetValue("Login", "jan");
+                key.SetValue("Key", "tajne");
+                key.SetValue("Server", "http://server.example/");
+                key.SetValue("Behavior", 1);
+            }
             addIn.Start(word);
             word.Window.Show();
         }
@@ -30,17 +35,6 @@ namespace CalmeVia.Tests
         {
             word.Window.Dispose();
             Registry.CurrentUser.DeleteSubKeyTree(KeyPath, false);
-        }
-
-        private static void StoreSettings(string login, string password, string server, int behavior)
-        {
-            using (RegistryKey key = Registry.CurrentUser.CreateSubKey(KeyPath))
-            {
-                key.SetValue("Login", login);
-                key.SetValue("Key", password);
-                key.SetValue("Server", server);
-                key.SetValue("Behavior", behavior);
-            }
         }
 
         private static object Stored(string name)
