@@ -43,8 +43,8 @@ namespace CalmeVia
             this.webBrowser.Height = this.Height - this.webBrowser.Top - this.webBrowser.Left;
         }
 
-        // To nie jest zaimplementowane bezpośrednio w .NET
-        // każę więc przekodować ręcznie
+        // Spacja przechodzi w '+', a pozostałe znaki (wielkie litery polskie, &, #, + itd.)
+        // koduję w UTF-8 przez Uri.EscapeDataString; pary zastępcze zostawiam przeglądarce
         private string EncodeQuery(string Query)
         {
             string Out = "";
@@ -84,7 +84,7 @@ namespace CalmeVia
                         Out += "+";
                         break;
                     default:
-                        Out += Query[i];
+                        Out += char.IsSurrogate(Query[i]) ? Query[i].ToString() : Uri.EscapeDataString(Query[i].ToString());
                         break;
                 }
             }

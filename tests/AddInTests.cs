@@ -219,11 +219,12 @@ namespace CalmeVia.Tests
         }
 
         [Fact]
-        public void EncodeQuery_EncodesPolishLettersAndSpaces()
+        public void EncodeQuery_EncodesPolishLettersSpacesAndReservedCharacters()
         {
             MethodInfo encode = typeof(TranslateControl).GetMethod("EncodeQuery", BindingFlags.Instance | BindingFlags.NonPublic);
 
             Assert.Equal("za%C5%BC%C3%B3%C5%82%C4%87+g%C4%99%C5%9Bl%C4%85+ja%C5%BA%C5%84", encode.Invoke(Pane, new object[] { "zażółć gęślą jaźń" }));
+            Assert.Equal("%C5%BB%C3%B3%C5%82w+%26+kot+%231%2B2", encode.Invoke(Pane, new object[] { "Żółw & kot #1+2" }));
         }
 
         [Fact]
