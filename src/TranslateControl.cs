@@ -166,6 +166,8 @@ namespace CalmeVia
                     //SelectedText odnosi się do tekstu zaznaczonego przez 
                     //użytkownika.
                 }
+                else
+                    SelectedText = "";
             }
             catch (Exception)
             {
