@@ -12,9 +12,9 @@ namespace CalmeVia
 
         public bool ImportConfig()
         {
+            RegistryKey key = Registry.CurrentUser;
             try
             {
-                RegistryKey key = Registry.CurrentUser;
                 // OpenSubKey returns null when the key is absent, so a missing key surfaces as an
                 // exception caught below.
                 key = key.OpenSubKey(@"Software\Prinolio\CalmeVia", false);
@@ -24,13 +24,18 @@ namespace CalmeVia
                 password = key.GetValue("Key").ToString();
                 server = key.GetValue("Server").ToString();
                 behavior = key.GetValue("Behavior").ToString();
-                key.Close();
                 return true;
             }
             catch (Exception)
             {
                 // A false return leaves any fields already read from this attempt set.
                 return false;
+            }
+            finally
+            {
+                // The key is closed whether the import succeeded or a value was missing.
+                if (key != null)
+                    key.Close();
             }
         }
         public void SetBehavior(int Behavior)
