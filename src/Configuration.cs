@@ -12,12 +12,12 @@ namespace CalmeVia
 
         public bool ImportConfig()
         {
-            RegistryKey key = Registry.CurrentUser;
+            RegistryKey key = null;
             try
             {
                 // OpenSubKey returns null when the key is absent, so a missing key surfaces as an
                 // exception caught below.
-                key = key.OpenSubKey(@"Software\Prinolio\CalmeVia", false);
+                key = Registry.CurrentUser.OpenSubKey(@"Software\Prinolio\CalmeVia", false);
                 // Each value must exist: GetValue returns null for a missing name and ToString
                 // then throws, so one missing value fails the whole import.
                 login = key.GetValue("Login").ToString();
@@ -41,10 +41,9 @@ namespace CalmeVia
         public void SetBehavior(int Behavior)
         {
             behavior = Behavior.ToString();
-            RegistryKey key = Registry.CurrentUser;
             // CreateSubKey opens the key for writing and creates it when missing; no exception is
             // caught here.
-            key = key.CreateSubKey(@"Software\Prinolio\CalmeVia");
+            RegistryKey key = Registry.CurrentUser.CreateSubKey(@"Software\Prinolio\CalmeVia");
             // The int is stored as a DWORD; ImportConfig reads it back through ToString, so 2
             // returns as "2".
             key.SetValue("Behavior", Behavior);
@@ -52,17 +51,15 @@ namespace CalmeVia
          }
         public void SaveConfig()
         {
-            RegistryKey key = Registry.CurrentUser;
             // The key is created when missing, as in SetBehavior; errors reach the caller.
-            key = key.CreateSubKey(@"Software\Prinolio\CalmeVia");
+            RegistryKey key = Registry.CurrentUser.CreateSubKey(@"Software\Prinolio\CalmeVia");
             key.SetValue("Login", login);
             key.SetValue("Key", password);
             key.Close();
         }
         public void SaveServer()
         {
-            RegistryKey key = Registry.CurrentUser;
-            key = key.CreateSubKey(@"Software\Prinolio\CalmeVia");
+            RegistryKey key = Registry.CurrentUser.CreateSubKey(@"Software\Prinolio\CalmeVia");
             key.SetValue("Server", server);
             key.Close();
         }
